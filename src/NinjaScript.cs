@@ -1,0 +1,4 @@
+public class NinjaScript {
+    public static int Score;
+    public static bool IsGameOver;
+}
