@@ -6,25 +6,25 @@ public class TimerScript : MonoBehaviour {
     public float chargeTimer = 7;
     // Use this for initialization
     void Start () {    
-    int spei=0;
+    int moveTime=0;
     if (NinjaScript.Score > 18 && NinjaScript.Score<30)
     {
-        spei=5;
+        moveTime=5;
     }
     else if (NinjaScript.Score >29 && NinjaScript.Score<40)
     {
-         spei = 4;
+         moveTime = 4;
     }
      else if (NinjaScript.Score > 39)
     {
-         spei = 3;
+         moveTime = 3;
     }
     else{
-        spei = 6;
+        moveTime = 6;
     }
     // Move time in seconds shrinks as score rises: 6 up to 18, 5 for 19-29, 4 for 30-39, 3 from
     // 40.
-    iTween.MoveTo(gameObject, iTween.Hash("x", -7f, "time", spei, "looptype", iTween.LoopType.none,
+    iTween.MoveTo(gameObject, iTween.Hash("x", -7f, "time", moveTime, "looptype", iTween.LoopType.none,
             "easetype", iTween.EaseType.linear, "delay", .1f));
     iTween.ColorTo(gameObject, Color.red, 5);
         Alert = GameObject.FindGameObjectWithTag("Alert");
