@@ -1,4 +1,5 @@
 // Stand-ins for the Unity engine (plain) and the iTween library (doing its work), so the script runs outside Unity.
+using System.Reflection;
 using UnityEngine;
 namespace UnityEngine.SceneManagement { }
 namespace UnityEngine {
@@ -18,7 +19,7 @@ public class MonoBehaviour {
     public static List<Action> Frame = new();
     public GameObject gameObject;
     public MonoBehaviour() { Frame.Add(() => SendMessage("Update")); }
-    public void SendMessage(string name) => GetType().GetMethod(name, (System.Reflection.BindingFlags)36)?.Invoke(this, null);
+    public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(this, null);
     public static void Destroy(GameObject o) { GameObject.Scene.Remove(o); }
 }
 }
